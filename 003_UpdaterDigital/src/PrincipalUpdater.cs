@@ -109,7 +109,6 @@ namespace UpdaterDigital
         private void ProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
             progressBarUpdater.Value = e.ProgressPercentage;
-            Application.DoEvents();
         }
 
         private void wc_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)

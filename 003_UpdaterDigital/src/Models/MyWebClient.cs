@@ -1,0 +1,8 @@
+using System.Net;
+
+namespace UpdaterDigital.Models
+{
+    public class MyWebClient : WebClient
+    {
+    }
+}

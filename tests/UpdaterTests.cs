@@ -34,9 +34,9 @@ public class UpdaterTests : IDisposable
     public void UpdateEndsTheRunningProgramDownloadsItAndStartsIt()
     {
         string publish = Path.Combine(root, "site", "CadastroDigital");
-        string deploy = Path.Combine(publish, "Application Files", "CadastroDigital_1_0_0_3", "CadastroDigital.exe.deploy");
+        string deploy = Path.Combine(publish, "Application Files", "CadastroDigital_1_0_0_1234", "CadastroDigital.exe.deploy");
         Directory.CreateDirectory(Path.GetDirectoryName(deploy));
-        File.WriteAllText(Path.Combine(publish, "publish.htm"), "<TABLE><TR><TD>Version:</TD><TD>1.0.0.3</TD></TR></TABLE>");
+        File.WriteAllText(Path.Combine(publish, "publish.htm"), "<TABLE><TR><TD>Version:</TD><TD>1.0.0.1234</TD></TR></TABLE>");
         File.Copy(Path.Combine(bin, "CadastroDigital.exe"), deploy);
         string running = Path.Combine(root, "CadastroDigital");
         File.Copy("/bin/sleep", running);
@@ -61,10 +61,14 @@ public class UpdaterTests : IDisposable
     }
 
     [Fact]
-    public void UnreachableSiteStartsNothingAndStillRecordsTheDate()
+    public void UnreachableSiteKeepsTheProgramStartsNothingAndStillRecordsTheDate()
     {
+        string program = Path.Combine(app, "CadastroDigital.exe");
+        File.Copy(Path.Combine(bin, "CadastroDigital.exe"), program);
+
         string output = RunUpdater(FreePort());
 
+        Assert.Equal(File.ReadAllBytes(Path.Combine(bin, "CadastroDigital.exe")), File.ReadAllBytes(program));
         Assert.DoesNotContain("started", output);
         AssertDateRecorded();
     }

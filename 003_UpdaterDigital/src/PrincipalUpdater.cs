@@ -36,7 +36,7 @@ namespace UpdaterDigital
             Process[] p = null;
             p = Process.GetProcessesByName("CadastroDigital");
 
-            while (p.Length == 1)
+            while (p.Length > 0)
             {
                 Thread.Sleep(100);
                 p = Process.GetProcessesByName("CadastroDigital");
@@ -61,7 +61,7 @@ namespace UpdaterDigital
 
                 foreach (Match regMatch in results)
                 {
-                    newVersion = regMatch.ToString().Substring(0, 9);
+                    newVersion = regMatch.ToString().Substring(0, regMatch.ToString().IndexOf("<"));
                     newVersion = newVersion.Replace("<", "");
                     newVersion = newVersion.Replace("/", "");
                     newVersion = newVersion.Replace("T", "");
@@ -89,6 +89,12 @@ namespace UpdaterDigital
 
             MyWebClient wc = new MyWebClient();
 
+            if (ver == "")
+            {
+                wc_DownloadFileCompleted(wc, new AsyncCompletedEventArgs(new WebException("Versao nao encontrada em publish.htm"), false, null));
+                return;
+            }
+
             try
             {
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12 |
@@ -99,7 +105,7 @@ namespace UpdaterDigital
 
                 wc.DownloadFileCompleted += new AsyncCompletedEventHandler(wc_DownloadFileCompleted);
                 wc.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged);
-                wc.DownloadFileAsync(new Uri(asplrink), Arquivo);
+                wc.DownloadFileAsync(new Uri(asplrink), DiretorioLocal + Arquivo + ".deploy", DiretorioLocal + Arquivo);
             }
             catch (Exception)
             {
@@ -120,6 +126,8 @@ namespace UpdaterDigital
                 HelpersWin.SalvarDataAberturaUpdater();
                 if (e.Error == null && !e.Cancelled)
                 {
+                    File.Copy(e.UserState + ".deploy", (string)e.UserState, true);
+                    File.Delete(e.UserState + ".deploy");
                     if (File.Exists(location))
                     {
                         startCadastroDigital();

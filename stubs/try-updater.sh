@@ -10,7 +10,7 @@ publish="$work/site/CadastroDigital"
 mkdir -p "$publish/Application Files/CadastroDigital_1_0_0_1" "$work/app"
 echo '<TABLE><TR><TD>Version:</TD><TD>1.0.0.1</TD></TR></TABLE>' > "$publish/publish.htm"
 cp stubs/CadastroDigital/bin/Debug/net48/CadastroDigital.exe "$publish/Application Files/CadastroDigital_1_0_0_1/CadastroDigital.exe.deploy"
-cp 003_UpdaterDigital/bin/Debug/net48/* "$work/app/"
+cp UpdaterDigital/bin/Debug/net48/* "$work/app/"
 port=${PORT:-8765}
 mono stubs/UpdateSite/bin/Debug/net48/UpdateSite.exe "$work/site" "$port" &
 trap 'kill $!' EXIT

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Security;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
@@ -33,8 +32,7 @@ namespace UpdaterDigital
 
         private void VerificaProcesso()
         {
-            Process[] p = null;
-            p = Process.GetProcessesByName("CadastroDigital");
+            Process[] p = Process.GetProcessesByName("CadastroDigital");
 
             while (p.Length > 0)
             {
@@ -80,12 +78,10 @@ namespace UpdaterDigital
 
         private void DownloadUpdate(string Arquivo)
         {
-            string s = @"http://updates.example/CadastroDigital/";
+            string baseUrl = @"http://updates.example/CadastroDigital/";
             string ver = GetVersion();
             string ver2 = ver.Replace(".", "_");
             string href = @"Application%20Files/CadastroDigital_" + ver2 + "/";
-
-            string path = s + href;
 
             MyWebClient wc = new MyWebClient();
 
@@ -101,11 +97,11 @@ namespace UpdaterDigital
                                                SecurityProtocolType.Tls11 |
                                                SecurityProtocolType.Tls;
                 
-                string asplrink = s + href + Arquivo + ".deploy";
+                string deployUrl = baseUrl + href + Arquivo + ".deploy";
 
                 wc.DownloadFileCompleted += new AsyncCompletedEventHandler(wc_DownloadFileCompleted);
                 wc.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged);
-                wc.DownloadFileAsync(new Uri(asplrink), DiretorioLocal + Arquivo + ".deploy", DiretorioLocal + Arquivo);
+                wc.DownloadFileAsync(new Uri(deployUrl), DiretorioLocal + Arquivo + ".deploy", DiretorioLocal + Arquivo);
             }
             catch (Exception)
             {
@@ -145,7 +141,6 @@ namespace UpdaterDigital
             {
                 Process process = new Process();
                 ProcessStartInfo startInfo = new ProcessStartInfo();
-                SecureString securePwd = new SecureString();
 
                 startInfo.Verb = "runas";
                 process.StartInfo = startInfo;
